@@ -3,7 +3,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using System.Web.Services.Protocols;
-using TEF.ICWin.FendeZa;
 using Xunit;
 
 namespace TEF.ICWin.FendeZa.Tests
